@@ -13,52 +13,52 @@ namespace MemorySwSetting
         {
             // The stream is disposed only on the normal path, so an exception from Read leaves it
             // open until finalization.
-            FileStream _Stream = new FileStream(file, FileMode.Open, FileAccess.Read);
-            int ReadSize = (int)_Stream.Length;
+            FileStream stream = new FileStream(file, FileMode.Open, FileAccess.Read);
+            int readSize = (int)stream.Length;
             // Reads at most 256 bytes, so buff must hold at least that many; a longer file is cut
             // off without error.
-            if (ReadSize > 256)
+            if (readSize > 256)
             {
-                ReadSize = 256;
+                readSize = 256;
             }
-            int length = _Stream.Read(buff, 0, ReadSize);
+            int readResultSize = stream.Read(buff, 0, readSize);
             int ret;
             // Returns -1 when one Read call returns fewer bytes than requested, else the byte
             // count; an empty file returns 0.
-            if (ReadSize != length)
+            if (readSize != readResultSize)
             {
                 ret = -1;
             }
             else
             {
-                ret = ReadSize;
+                ret = readSize;
             }
-            _Stream.Dispose();
+            stream.Dispose();
             return ret;
         }
 
         public static int SettingReadData(string file, byte[] buff, int size)
         {
-            FileStream fstream = new FileStream(file, FileMode.Open, FileAccess.Read);
-            int fstreamLengthSize = (int)fstream.Length;
+            FileStream stream = new FileStream(file, FileMode.Open, FileAccess.Read);
+            int readSize = (int)stream.Length;
             // Caps the read at size, so buff must hold at least size bytes; longer files are
             // truncated silently.
-            if (fstreamLengthSize > size)
+            if (readSize > size)
             {
-                fstreamLengthSize = size;
+                readSize = size;
             }
-            int readResultSize = fstream.Read(buff, 0, fstreamLengthSize);
+            int readResultSize = stream.Read(buff, 0, readSize);
 
             int result;
-            if (fstreamLengthSize != readResultSize)
+            if (readSize != readResultSize)
             {
                 result = -1;
             }
             else
             {
-                result = fstreamLengthSize;
+                result = readSize;
             }
-            fstream.Dispose();
+            stream.Dispose();
             return result;
         }
 
